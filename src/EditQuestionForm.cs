@@ -26,7 +26,7 @@ namespace UniExpQuestionnaireTool
         public EditQuestionForm()
         {
             InitializeComponent();
-            MyTools.SetLanguage(this, typeof(EditQuestionnaireForm));
+            MyTools.SetLanguage(this, typeof(EditQuestionForm));
         }
 
         private void button_Exit_Click(object sender, EventArgs e)
