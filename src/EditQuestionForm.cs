@@ -32,13 +32,17 @@ namespace UniExpQuestionnaireTool
         private void button_Exit_Click(object sender, EventArgs e)
         {
             // With No, the edits are dropped and CurrentQuestion keeps only what was saved or
-            // picked by the file buttons. If Save throws, Dispose is not reached.
+            // picked by the file buttons. If Save refuses a number box, the dialog stays open.
             if (IfEdited)
             {
                 DialogResult tempResult = MessageBox.Show("问卷已被修改，退出前是否要保存？", "确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (tempResult == System.Windows.Forms.DialogResult.Yes)
                 {
                     this.button_Save_Click(sender, e);
+                    if (IfEdited)
+                    {
+                        return;
+                    }
                     IfEdited = false;
                 }
             
@@ -48,13 +52,24 @@ namespace UniExpQuestionnaireTool
 
         private void button_Save_Click(object sender, EventArgs e)
         {
+            // Every number box is checked before any field is written, so a bad value leaves
+            // CurrentQuestion as it was and the dialog still edited. Only the size boxes may be empty.
+            foreach (TextBox tempBox in new TextBox[] { textBox_ImageWidth, textBox_ImageHeight, textBox_VideoWidth, textBox_VideoHeight, textBox_ScalePointNum, textBox_ScaleStartPoint })
+            {
+                int tempNumber;
+                if (!Int32.TryParse(tempBox.Text, out tempNumber) && (!String.IsNullOrEmpty(tempBox.Text) || tempBox == textBox_ScalePointNum || tempBox == textBox_ScaleStartPoint))
+                {
+                    MessageBox.Show(WindowsCultureName == "zh-CN" ? "请输入整数。" : "Please enter a whole number.");
+                    tempBox.Focus();
+                    return;
+                }
+            }
             CurrentQuestion.VariableName = textBox_VariableName.Text;
             CurrentQuestion.Type = comboBox_Type.Text;
             CurrentQuestion.Text = textBox_Text.Text;
 
             CurrentQuestion.ImageFile = textBox_ImageFile.Text;
-            // An empty box leaves the stored width as it was. Non-numeric text makes
-            // Convert.ToInt32 throw.
+            // An empty box leaves the stored width as it was. Non-numeric text is refused above.
             if (!String.IsNullOrEmpty(textBox_ImageWidth.Text))
             {
                 CurrentQuestion.ImageWidth = Convert.ToInt32(textBox_ImageWidth.Text);
@@ -105,8 +120,7 @@ namespace UniExpQuestionnaireTool
 
             CurrentQuestion.DefaultAnswer = textBox_DefaultAnswer.Text;
 
-            // These boxes must hold an integer. Unlike the size boxes, an empty or non-numeric
-            // value throws here, after the fields above are already written to CurrentQuestion.
+            // These boxes must hold an integer. Unlike the size boxes, an empty one is refused above.
             CurrentQuestion.ScalePointNumber = Int32.Parse(textBox_ScalePointNum.Text);
             CurrentQuestion.ScaleStartPoint = Int32.Parse(textBox_ScaleStartPoint.Text);
 

@@ -73,18 +73,49 @@ namespace UniExpQuestionnaireTool.Tests
             form.Dispose();
         }
 
+        /// <summary>Answers each message box that opens with its first button (Yes, or OK).</summary>
+        private static Timer AnswerMessageBoxes(EditQuestionForm form)
+        {
+            Timer tempTimer = new Timer { Interval = 100 };
+            tempTimer.Tick += (sender, e) =>
+            {
+                foreach (Form tempBox in Application.OpenForms)
+                {
+                    if (tempBox != form)
+                    {
+                        foreach (Control tempControl in tempBox.Controls)
+                        {
+                            if (tempControl is Button) { ((Button)tempControl).PerformClick(); return; }
+                        }
+                    }
+                }
+            };
+            tempTimer.Start();
+            return tempTimer;
+        }
+
         [Fact]
-        public void Save_NonNumericScalePointsThrowsAfterEarlierFieldsAreWritten()
+        public void Save_RefusesABadNumberBoxWithoutWritingAnyField()
         {
             UniExpQuestion question = FullQuestion();
             EditQuestionForm form = Open(question);
-            form.Controls["textBox_DefaultAnswer"].Text = "Yes";
-            form.Controls["textBox_ScalePointNum"].Text = "seven";
-            form.Controls["textBox_ScaleLabels"].Text = "a;b";
-            Assert.Throws<FormatException>(() => ((Button)form.Controls["button_Save"]).PerformClick());
-            Assert.Equal("Yes", question.DefaultAnswer);
-            Assert.Equal("low;high", question.ScaleLabels);
+            Timer answer = AnswerMessageBoxes(form);
+            form.Controls["textBox_VariableName"].Text = "Q2";
+            form.Controls["textBox_ImageWidth"].Text = "wide";
+            ((Button)form.Controls["button_Save"]).PerformClick();
+            Assert.Equal("Q1", question.VariableName);
+            Assert.Equal(100, question.ImageWidth);
+            form.Controls["textBox_ImageWidth"].Text = "";
+            form.Controls["textBox_ScalePointNum"].Text = "";
+            ((Button)form.Controls["button_Save"]).PerformClick();
+            Assert.Equal("Q1", question.VariableName);
             Assert.True(form.IfEdited);
+            // Exit, Yes: the refused Save keeps the dialog open with its edits.
+            ((Button)form.Controls["button_Exit"]).PerformClick();
+            answer.Stop();
+            Assert.False(form.IsDisposed);
+            Assert.Equal("Q2", form.Controls["textBox_VariableName"].Text);
+            Assert.Equal("Q1", question.VariableName);
             form.Dispose();
         }
 
