@@ -326,12 +326,11 @@ namespace UniExpQuestionnaireTool
             {
                 CurrentQuestion.ImageFile = FileDig.FileName;
                 // A path under the working directory is stored relative to it. With working
-                // directory C:\Exp, C:\Exp\img\a.png becomes .\img\a.png. Replace changes every
-                // occurrence, not just the prefix.
+                // directory C:\Exp, C:\Exp\img\a.png becomes .\img\a.png, while C:\Exp2\a.png stays.
                 string tempCurrentDirectory = System.Environment.CurrentDirectory;
-                if (CurrentQuestion.ImageFile.Contains(tempCurrentDirectory))
+                if (CurrentQuestion.ImageFile.StartsWith(tempCurrentDirectory + System.IO.Path.DirectorySeparatorChar, StringComparison.Ordinal))
                 {
-                    CurrentQuestion.ImageFile = CurrentQuestion.ImageFile.Replace(tempCurrentDirectory, ".");
+                    CurrentQuestion.ImageFile = "." + CurrentQuestion.ImageFile.Substring(tempCurrentDirectory.Length);
                 }
                 // Setting the box raises TextChanged, which marks the dialog as edited.
                 this.textBox_ImageFile.Text = CurrentQuestion.ImageFile;
@@ -347,9 +346,9 @@ namespace UniExpQuestionnaireTool
             {
                 CurrentQuestion.VideoFile = FileDig.FileName;
                 string tempCurrentDirectory = System.Environment.CurrentDirectory;
-                if (CurrentQuestion.VideoFile.Contains(tempCurrentDirectory))
+                if (CurrentQuestion.VideoFile.StartsWith(tempCurrentDirectory + System.IO.Path.DirectorySeparatorChar, StringComparison.Ordinal))
                 {
-                    CurrentQuestion.VideoFile = CurrentQuestion.VideoFile.Replace(tempCurrentDirectory, ".");
+                    CurrentQuestion.VideoFile = "." + CurrentQuestion.VideoFile.Substring(tempCurrentDirectory.Length);
                 }
                 this.textBox_VideoFile.Text = CurrentQuestion.VideoFile;
             }
@@ -364,9 +363,9 @@ namespace UniExpQuestionnaireTool
             {
                 CurrentQuestion.AudioFile = FileDig.FileName;
                 string tempCurrentDirectory = System.Environment.CurrentDirectory;
-                if (CurrentQuestion.AudioFile.Contains(tempCurrentDirectory))
+                if (CurrentQuestion.AudioFile.StartsWith(tempCurrentDirectory + System.IO.Path.DirectorySeparatorChar, StringComparison.Ordinal))
                 {
-                    CurrentQuestion.AudioFile = CurrentQuestion.AudioFile.Replace(tempCurrentDirectory, ".");
+                    CurrentQuestion.AudioFile = "." + CurrentQuestion.AudioFile.Substring(tempCurrentDirectory.Length);
                 }
                 this.textBox_AudioFile.Text = CurrentQuestion.AudioFile;
             }
